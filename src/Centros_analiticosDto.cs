@@ -1,0 +1,8 @@
+namespace BelteFen
+{
+    public class Centros_analiticosDto
+    {
+        public int Codigo { get; set; }
+        public string Descripcion { get; set; }
+    }
+}
