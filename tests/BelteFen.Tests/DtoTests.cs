@@ -43,7 +43,7 @@ namespace BelteFen.Tests
             Assert.Equal("HOM01", copia.Codigo);
             Assert.Equal("Uva", copia.Descripcion);
             Assert.Equal(2, copia.Plantillas_hom_lineas.Count);
-            for (var i = 0; i < 2; i++)
+            for (var i = 0; i < plantilla.Plantillas_hom_lineas.Count; i++)
             {
                 var a = plantilla.Plantillas_hom_lineas[i];
                 var b = copia.Plantillas_hom_lineas[i];
